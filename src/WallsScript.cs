@@ -24,13 +24,13 @@ public class WallsScript : MonoBehaviour {
         for (int y = 0; y < wid; y++) {
             for (int z = 0; z < hei; z++) { 
                 // GetPixels32 is row-major from the bottom row, so index = x + width*row.
-                Color32 pix1 = pixels[y+(wid*z)];
+                Color32 pixel = pixels[y+(wid*z)];
                 // Red 0-15 gives index 0 and 16-31 gives index 1, so only those two slots of
                 // preFabs and objectGO are ever used; brighter pixels place nothing.
-                if (pix1.r / 16 < 2) { 
+                if (pixel.r / 16 < 2) { 
                     // Each pixel is 0.2 units apart.
-                    GameObject instE = Instantiate (preFabs [(pix1.r / 16)], new Vector3 ((float)(y * 0.2), 0f, (float)(z * 0.2)), Quaternion.identity);
-                    instE.transform.parent = objectGO [(pix1.r / 16)].transform;
+                    GameObject instE = Instantiate (preFabs [(pixel.r / 16)], new Vector3 ((float)(y * 0.2), 0f, (float)(z * 0.2)), Quaternion.identity);
+                    instE.transform.parent = objectGO [(pixel.r / 16)].transform;
                 }
             }
         }
