@@ -29,8 +29,8 @@ public class WallsScript : MonoBehaviour {
                 // preFabs and objectGO are ever used; brighter pixels place nothing.
                 if (pixel.r / 16 < 2) { 
                     // Each pixel is 0.2 units apart.
-                    GameObject instE = Instantiate (preFabs [(pixel.r / 16)], new Vector3 ((float)(y * 0.2), 0f, (float)(z * 0.2)), Quaternion.identity);
-                    instE.transform.parent = objectGO [(pixel.r / 16)].transform;
+                    GameObject instance = Instantiate (preFabs [(pixel.r / 16)], new Vector3 ((float)(y * 0.2), 0f, (float)(z * 0.2)), Quaternion.identity);
+                    instance.transform.parent = objectGO [(pixel.r / 16)].transform;
                 }
             }
         }
